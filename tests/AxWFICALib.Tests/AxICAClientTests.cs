@@ -1,6 +1,5 @@
 namespace AxWFICALib.Tests
 {
-    using System;
     using System.Collections.Generic;
     using Xunit;
 
