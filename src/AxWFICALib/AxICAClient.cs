@@ -1303,7 +1303,7 @@ namespace AxWFICALib
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("BackgroundColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Color)(System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.BackgroundColor)));
+                return System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.BackgroundColor);
             }
             set
             {
@@ -1324,7 +1324,7 @@ namespace AxWFICALib
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("BorderColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Color)(System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.BorderColor)));
+                return System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.BorderColor);
             }
             set
             {
@@ -1345,7 +1345,7 @@ namespace AxWFICALib
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TextColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Color)(System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.TextColor)));
+                return System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.TextColor);
             }
             set
             {
