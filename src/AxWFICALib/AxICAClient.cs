@@ -3721,8 +3721,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsPassThrough", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _ret = this.ocx.IsPassThrough();
-            return _ret;
+            return this.ocx.IsPassThrough();
         }
 
         public virtual int SetSessionSize(int depth, int hDesiredHres, int hDesiredVres, int bSingleMonitor)
@@ -3731,8 +3730,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSessionSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.SetSessionSize(depth, hDesiredHres, hDesiredVres, bSingleMonitor);
-            return _ret;
+            return this.ocx.SetSessionSize(depth, hDesiredHres, hDesiredVres, bSingleMonitor);
         }
 
         public virtual long GetEngineWndHandle()
@@ -3741,8 +3739,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEngineWndHandle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            long _ret = this.ocx.GetEngineWndHandle();
-            return _ret;
+            return this.ocx.GetEngineWndHandle();
         }
 
         public virtual bool CreateChannelComms(string channelName, string pipeName)
@@ -3751,8 +3748,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateChannelComms", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _ret = this.ocx.CreateChannelComms(channelName, pipeName);
-            return _ret;
+            return this.ocx.CreateChannelComms(channelName, pipeName);
         }
 
         public virtual int EnumerateCCMSessions()
@@ -3761,8 +3757,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnumerateCCMSessions", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.EnumerateCCMSessions();
-            return _ret;
+            return this.ocx.EnumerateCCMSessions();
         }
 
         public virtual void StartMonitoringCCMSession(string ccmSessionID, bool bReserved)
@@ -3789,8 +3784,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCDMSecuritySettings", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.GetCDMSecuritySettings();
-            return _ret;
+            return this.ocx.GetCDMSecuritySettings();
         }
 
         public virtual void SetCDMSecuritySettings(int secSetting)
@@ -3808,8 +3802,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioInSecuritySettings", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.GetAudioInSecuritySettings();
-            return _ret;
+            return this.ocx.GetAudioInSecuritySettings();
         }
 
         public virtual void SetAudioInSecuritySettings(int secSetting)
@@ -3827,8 +3820,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFlashSecuritySettings", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.GetFlashSecuritySettings();
-            return _ret;
+            return this.ocx.GetFlashSecuritySettings();
         }
 
         public virtual void SetFlashSecuritySettings(int secSetting)
@@ -3846,8 +3838,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTWAINSecuritySettings", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.GetTWAINSecuritySettings();
-            return _ret;
+            return this.ocx.GetTWAINSecuritySettings();
         }
 
         public virtual void SetTWAINSecuritySettings(int secSetting)
@@ -3865,8 +3856,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetReconnectSettings", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            WFICALib.RECONNECT_SETTING_DATA _ret = this.ocx.GetReconnectSettings();
-            return _ret;
+            return this.ocx.GetReconnectSettings();
         }
 
         public virtual int DisconnectSessions(string pGroupId)
@@ -3875,8 +3865,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DisconnectSessions", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.DisconnectSessions(pGroupId);
-            return _ret;
+            return this.ocx.DisconnectSessions(pGroupId);
         }
 
         public virtual int LogoffSessions(string pGroupId)
@@ -3885,8 +3874,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LogoffSessions", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.LogoffSessions(pGroupId);
-            return _ret;
+            return this.ocx.LogoffSessions(pGroupId);
         }
 
         public virtual int SetSessionGroupId(string pGroupId)
@@ -3895,8 +3883,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSessionGroupId", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.SetSessionGroupId(pGroupId);
-            return _ret;
+            return this.ocx.SetSessionGroupId(pGroupId);
         }
 
         public virtual int GetSessionHandle()
@@ -3905,8 +3892,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSessionHandle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.GetSessionHandle();
-            return _ret;
+            return this.ocx.GetSessionHandle();
         }
 
         public virtual int SwitchSession(int hSession)
@@ -3915,8 +3901,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SwitchSession", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.SwitchSession(hSession);
-            return _ret;
+            return this.ocx.SwitchSession(hSession);
         }
 
         public virtual int GetSessionCount()
@@ -3925,8 +3910,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSessionCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.GetSessionCount();
-            return _ret;
+            return this.ocx.GetSessionCount();
         }
 
         public virtual int GetSessionHandleByIndex(int index)
@@ -3935,8 +3919,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSessionHandleByIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.GetSessionHandleByIndex(index);
-            return _ret;
+            return this.ocx.GetSessionHandleByIndex(index);
         }
 
         public virtual int GetSessionGroupCount(string pGroupId)
@@ -3945,8 +3928,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSessionGroupCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.GetSessionGroupCount(pGroupId);
-            return _ret;
+            return this.ocx.GetSessionGroupCount(pGroupId);
         }
 
         public virtual int GetClientAddressCount()
@@ -3955,8 +3937,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetClientAddressCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.GetClientAddressCount();
-            return _ret;
+            return this.ocx.GetClientAddressCount();
         }
 
         public virtual string GetClientAddress(int index)
@@ -3965,8 +3946,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetClientAddress", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _ret = this.ocx.GetClientAddress(index);
-            return _ret;
+            return this.ocx.GetClientAddress(index);
         }
 
         public virtual int AttachSession(string pSessionId)
@@ -3975,8 +3955,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AttachSession", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.AttachSession(pSessionId);
-            return _ret;
+            return this.ocx.AttachSession(pSessionId);
         }
 
         public virtual int DetachSession(string pSessionId)
@@ -3985,8 +3964,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DetachSession", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.DetachSession(pSessionId);
-            return _ret;
+            return this.ocx.DetachSession(pSessionId);
         }
 
         public virtual int GetCachedSessionCount()
@@ -3995,8 +3973,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCachedSessionCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.GetCachedSessionCount();
-            return _ret;
+            return this.ocx.GetCachedSessionCount();
         }
 
         public virtual bool IsSessionAttached(string pSessionId)
@@ -4005,8 +3982,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsSessionAttached", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _ret = this.ocx.IsSessionAttached(pSessionId);
-            return _ret;
+            return this.ocx.IsSessionAttached(pSessionId);
         }
 
         public virtual bool IsSessionDetached(string pSessionId)
@@ -4015,8 +3991,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsSessionDetached", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _ret = this.ocx.IsSessionDetached(pSessionId);
-            return _ret;
+            return this.ocx.IsSessionDetached(pSessionId);
         }
 
         public virtual bool IsSessionRunning(string pSessionId)
@@ -4025,8 +4000,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsSessionRunning", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _ret = this.ocx.IsSessionRunning(pSessionId);
-            return _ret;
+            return this.ocx.IsSessionRunning(pSessionId);
         }
 
         public virtual int SetSessionId(string pSessionId)
@@ -4035,8 +4009,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSessionId", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.SetSessionId(pSessionId);
-            return _ret;
+            return this.ocx.SetSessionId(pSessionId);
         }
 
         public virtual int HideWindow(WFICALib.ICAWindowType wndType)
@@ -4045,8 +4018,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HideWindow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.HideWindow(wndType);
-            return _ret;
+            return this.ocx.HideWindow(wndType);
         }
 
         public virtual int UndockWindow()
@@ -4055,8 +4027,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UndockWindow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.UndockWindow();
-            return _ret;
+            return this.ocx.UndockWindow();
         }
 
         public virtual int DockWindow()
@@ -4065,8 +4036,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DockWindow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.DockWindow();
-            return _ret;
+            return this.ocx.DockWindow();
         }
 
         public virtual int PlaceWindowOnTop()
@@ -4075,8 +4045,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PlaceWindowOnTop", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.PlaceWindowOnTop();
-            return _ret;
+            return this.ocx.PlaceWindowOnTop();
         }
 
         public virtual int PlaceWindowOnBottom()
@@ -4085,8 +4054,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PlaceWindowOnBottom", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.PlaceWindowOnBottom();
-            return _ret;
+            return this.ocx.PlaceWindowOnBottom();
         }
 
         public virtual int MinimizeWindow()
@@ -4095,8 +4063,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MinimizeWindow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.MinimizeWindow();
-            return _ret;
+            return this.ocx.MinimizeWindow();
         }
 
         public virtual int MaximizeWindow()
@@ -4105,8 +4072,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MaximizeWindow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.MaximizeWindow();
-            return _ret;
+            return this.ocx.MaximizeWindow();
         }
 
         public virtual int RestoreWindow()
@@ -4115,8 +4081,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RestoreWindow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.RestoreWindow();
-            return _ret;
+            return this.ocx.RestoreWindow();
         }
 
         public virtual int ShowTitleBar()
@@ -4125,8 +4090,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowTitleBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.ShowTitleBar();
-            return _ret;
+            return this.ocx.ShowTitleBar();
         }
 
         public virtual int HideTitleBar()
@@ -4135,8 +4099,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HideTitleBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.HideTitleBar();
-            return _ret;
+            return this.ocx.HideTitleBar();
         }
 
         public virtual int EnableSizingBorder()
@@ -4145,8 +4108,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnableSizingBorder", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.EnableSizingBorder();
-            return _ret;
+            return this.ocx.EnableSizingBorder();
         }
 
         public virtual int DisableSizingBorder()
@@ -4155,8 +4117,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DisableSizingBorder", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.DisableSizingBorder();
-            return _ret;
+            return this.ocx.DisableSizingBorder();
         }
 
         public virtual int FullScreenWindow()
@@ -4165,8 +4126,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FullScreenWindow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.FullScreenWindow();
-            return _ret;
+            return this.ocx.FullScreenWindow();
         }
 
         public virtual int FocusWindow()
@@ -4175,8 +4135,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FocusWindow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.FocusWindow();
-            return _ret;
+            return this.ocx.FocusWindow();
         }
 
         public virtual bool IsWindowDocked()
@@ -4185,8 +4144,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsWindowDocked", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _ret = this.ocx.IsWindowDocked();
-            return _ret;
+            return this.ocx.IsWindowDocked();
         }
 
         public virtual int GetSessionWidth()
@@ -4195,8 +4153,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSessionWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.GetSessionWidth();
-            return _ret;
+            return this.ocx.GetSessionWidth();
         }
 
         public virtual int GetSessionHeight()
@@ -4205,8 +4162,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSessionHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.GetSessionHeight();
-            return _ret;
+            return this.ocx.GetSessionHeight();
         }
 
         public virtual int GetSessionColorDepth()
@@ -4215,8 +4171,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSessionColorDepth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.GetSessionColorDepth();
-            return _ret;
+            return this.ocx.GetSessionColorDepth();
         }
 
         public virtual int GetScreenWidth()
@@ -4225,8 +4180,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetScreenWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.GetScreenWidth();
-            return _ret;
+            return this.ocx.GetScreenWidth();
         }
 
         public virtual int GetScreenHeight()
@@ -4235,8 +4189,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetScreenHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.GetScreenHeight();
-            return _ret;
+            return this.ocx.GetScreenHeight();
         }
 
         public virtual int GetScreenColorDepth()
@@ -4245,8 +4198,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetScreenColorDepth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.GetScreenColorDepth();
-            return _ret;
+            return this.ocx.GetScreenColorDepth();
         }
 
         public virtual int NewWindow(int xPos, int yPos, int width, int height, int flags)
@@ -4255,8 +4207,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("NewWindow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.NewWindow(xPos, yPos, width, height, flags);
-            return _ret;
+            return this.ocx.NewWindow(xPos, yPos, width, height, flags);
         }
 
         public virtual int DeleteWindow()
@@ -4265,8 +4216,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteWindow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.DeleteWindow();
-            return _ret;
+            return this.ocx.DeleteWindow();
         }
 
         public virtual string GetErrorMessage(int errCode)
@@ -4275,8 +4225,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetErrorMessage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _ret = this.ocx.GetErrorMessage(errCode);
-            return _ret;
+            return this.ocx.GetErrorMessage(errCode);
         }
 
         public virtual string GetClientErrorMessage(int errCode)
@@ -4285,8 +4234,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetClientErrorMessage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _ret = this.ocx.GetClientErrorMessage(errCode);
-            return _ret;
+            return this.ocx.GetClientErrorMessage(errCode);
         }
 
         public virtual int EnableKeyboardInput()
@@ -4295,8 +4243,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnableKeyboardInput", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.EnableKeyboardInput();
-            return _ret;
+            return this.ocx.EnableKeyboardInput();
         }
 
         public virtual int DisableKeyboardInput()
@@ -4305,8 +4252,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DisableKeyboardInput", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.DisableKeyboardInput();
-            return _ret;
+            return this.ocx.DisableKeyboardInput();
         }
 
         public virtual bool IsKeyboardInputEnabled()
@@ -4315,8 +4261,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsKeyboardInputEnabled", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _ret = this.ocx.IsKeyboardInputEnabled();
-            return _ret;
+            return this.ocx.IsKeyboardInputEnabled();
         }
 
         public virtual int EnableMouseInput()
@@ -4325,8 +4270,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnableMouseInput", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.EnableMouseInput();
-            return _ret;
+            return this.ocx.EnableMouseInput();
         }
 
         public virtual int DisableMouseInput()
@@ -4335,8 +4279,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DisableMouseInput", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.DisableMouseInput();
-            return _ret;
+            return this.ocx.DisableMouseInput();
         }
 
         public virtual bool IsMouseInputEnabled()
@@ -4345,8 +4288,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsMouseInputEnabled", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _ret = this.ocx.IsMouseInputEnabled();
-            return _ret;
+            return this.ocx.IsMouseInputEnabled();
         }
 
         public virtual string GetClientNetworkName()
@@ -4355,8 +4297,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetClientNetworkName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _ret = this.ocx.GetClientNetworkName();
-            return _ret;
+            return this.ocx.GetClientNetworkName();
         }
 
         public virtual int ScalePercent(int percent)
@@ -4365,8 +4306,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ScalePercent", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.ScalePercent(percent);
-            return _ret;
+            return this.ocx.ScalePercent(percent);
         }
 
         public virtual int ScaleToFit()
@@ -4375,8 +4315,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ScaleToFit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.ScaleToFit();
-            return _ret;
+            return this.ocx.ScaleToFit();
         }
 
         public virtual int ScaleDialog()
@@ -4385,8 +4324,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ScaleDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.ScaleDialog();
-            return _ret;
+            return this.ocx.ScaleDialog();
         }
 
         public virtual int CreateChannels(string channelNames)
@@ -4395,8 +4333,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateChannels", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.CreateChannels(channelNames);
-            return _ret;
+            return this.ocx.CreateChannels(channelNames);
         }
 
         public virtual int SendChannelData(string channelName, string data, int dataSize, WFICALib.ICAVCDataType dataType)
@@ -4405,8 +4342,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SendChannelData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.SendChannelData(channelName, data, dataSize, dataType);
-            return _ret;
+            return this.ocx.SendChannelData(channelName, data, dataSize, dataType);
         }
 
         public virtual int GetChannelCount()
@@ -4415,8 +4351,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetChannelCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.GetChannelCount();
-            return _ret;
+            return this.ocx.GetChannelCount();
         }
 
         public virtual string GetChannelName(int channelIndex)
@@ -4425,8 +4360,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetChannelName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _ret = this.ocx.GetChannelName(channelIndex);
-            return _ret;
+            return this.ocx.GetChannelName(channelIndex);
         }
 
         public virtual int GetChannelNumber(string channelName)
@@ -4435,8 +4369,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetChannelNumber", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.GetChannelNumber(channelName);
-            return _ret;
+            return this.ocx.GetChannelNumber(channelName);
         }
 
         public virtual int GetGlobalChannelCount()
@@ -4445,8 +4378,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGlobalChannelCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.GetGlobalChannelCount();
-            return _ret;
+            return this.ocx.GetGlobalChannelCount();
         }
 
         public virtual string GetGlobalChannelName(int channelIndex)
@@ -4455,8 +4387,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGlobalChannelName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _ret = this.ocx.GetGlobalChannelName(channelIndex);
-            return _ret;
+            return this.ocx.GetGlobalChannelName(channelIndex);
         }
 
         public virtual int GetGlobalChannelNumber(string channelName)
@@ -4465,8 +4396,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGlobalChannelNumber", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.GetGlobalChannelNumber(channelName);
-            return _ret;
+            return this.ocx.GetGlobalChannelNumber(channelName);
         }
 
         public virtual int GetMaxChannelCount()
@@ -4475,8 +4405,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMaxChannelCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.GetMaxChannelCount();
-            return _ret;
+            return this.ocx.GetMaxChannelCount();
         }
 
         public virtual int GetMaxChannelWrite()
@@ -4485,8 +4414,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMaxChannelWrite", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.GetMaxChannelWrite();
-            return _ret;
+            return this.ocx.GetMaxChannelWrite();
         }
 
         public virtual int GetMaxChannelRead()
@@ -4495,8 +4423,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMaxChannelRead", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.GetMaxChannelRead();
-            return _ret;
+            return this.ocx.GetMaxChannelRead();
         }
 
         public virtual int SetChannelFlags(string channelName, int flags)
@@ -4505,8 +4432,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetChannelFlags", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.SetChannelFlags(channelName, flags);
-            return _ret;
+            return this.ocx.SetChannelFlags(channelName, flags);
         }
 
         public virtual int GetChannelFlags(string channelName)
@@ -4515,8 +4441,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetChannelFlags", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.GetChannelFlags(channelName);
-            return _ret;
+            return this.ocx.GetChannelFlags(channelName);
         }
 
         public virtual int GetChannelDataSize(string channelName)
@@ -4525,8 +4450,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetChannelDataSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.GetChannelDataSize(channelName);
-            return _ret;
+            return this.ocx.GetChannelDataSize(channelName);
         }
 
         public virtual WFICALib.ICAVCDataType GetChannelDataType(string channelName)
@@ -4535,8 +4459,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetChannelDataType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            WFICALib.ICAVCDataType _ret = this.ocx.GetChannelDataType(channelName);
-            return _ret;
+            return this.ocx.GetChannelDataType(channelName);
         }
 
         public virtual string GetChannelData(string channelName, WFICALib.ICAVCDataType dataType)
@@ -4545,8 +4468,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetChannelData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _ret = this.ocx.GetChannelData(channelName, dataType);
-            return _ret;
+            return this.ocx.GetChannelData(channelName, dataType);
         }
 
         public virtual int EnumerateServers()
@@ -4555,8 +4477,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnumerateServers", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.EnumerateServers();
-            return _ret;
+            return this.ocx.EnumerateServers();
         }
 
         public virtual int EnumerateApplications()
@@ -4565,8 +4486,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnumerateApplications", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.EnumerateApplications();
-            return _ret;
+            return this.ocx.EnumerateApplications();
         }
 
         public virtual int EnumerateFarms()
@@ -4575,8 +4495,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnumerateFarms", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.EnumerateFarms();
-            return _ret;
+            return this.ocx.EnumerateFarms();
         }
 
         public virtual int GetEnumNameCount(int hndEnum)
@@ -4585,8 +4504,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEnumNameCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.GetEnumNameCount(hndEnum);
-            return _ret;
+            return this.ocx.GetEnumNameCount(hndEnum);
         }
 
         public virtual string GetEnumNameByIndex(int hndEnum, int hndIndex)
@@ -4595,8 +4513,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEnumNameByIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _ret = this.ocx.GetEnumNameByIndex(hndEnum, hndIndex);
-            return _ret;
+            return this.ocx.GetEnumNameByIndex(hndEnum, hndIndex);
         }
 
         public virtual int CloseEnumHandle(int hndEnum)
@@ -4605,8 +4522,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CloseEnumHandle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.CloseEnumHandle(hndEnum);
-            return _ret;
+            return this.ocx.CloseEnumHandle(hndEnum);
         }
 
         public virtual int GetWindowWidth(WFICALib.ICAWindowType wndType, int wndFlags)
@@ -4615,8 +4531,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetWindowWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.GetWindowWidth(wndType, wndFlags);
-            return _ret;
+            return this.ocx.GetWindowWidth(wndType, wndFlags);
         }
 
         public virtual int GetWindowHeight(WFICALib.ICAWindowType wndType, int wndFlags)
@@ -4625,8 +4540,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetWindowHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.GetWindowHeight(wndType, wndFlags);
-            return _ret;
+            return this.ocx.GetWindowHeight(wndType, wndFlags);
         }
 
         public virtual int SetWindowSize(WFICALib.ICAWindowType wndType, int width, int height, int wndFlags)
@@ -4635,8 +4549,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetWindowSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.SetWindowSize(wndType, width, height, wndFlags);
-            return _ret;
+            return this.ocx.SetWindowSize(wndType, width, height, wndFlags);
         }
 
         public virtual int GetWindowXPosition(WFICALib.ICAWindowType wndType, int wndFlags)
@@ -4645,8 +4558,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetWindowXPosition", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.GetWindowXPosition(wndType, wndFlags);
-            return _ret;
+            return this.ocx.GetWindowXPosition(wndType, wndFlags);
         }
 
         public virtual int GetWindowYPosition(WFICALib.ICAWindowType wndType, int wndFlags)
@@ -4655,8 +4567,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetWindowYPosition", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.GetWindowYPosition(wndType, wndFlags);
-            return _ret;
+            return this.ocx.GetWindowYPosition(wndType, wndFlags);
         }
 
         public virtual int SetWindowPosition(WFICALib.ICAWindowType wndType, int xPos, int yPos, int wndFlags)
@@ -4665,8 +4576,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetWindowPosition", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.SetWindowPosition(wndType, xPos, yPos, wndFlags);
-            return _ret;
+            return this.ocx.SetWindowPosition(wndType, xPos, yPos, wndFlags);
         }
 
         public virtual int DisplayWindow(WFICALib.ICAWindowType wndType)
@@ -4675,8 +4585,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DisplayWindow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.DisplayWindow(wndType);
-            return _ret;
+            return this.ocx.DisplayWindow(wndType);
         }
 
         public virtual void AboutBox()
@@ -4703,8 +4612,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPropCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.GetPropCount();
-            return _ret;
+            return this.ocx.GetPropCount();
         }
 
         public virtual void DeleteProp(string name)
@@ -4731,8 +4639,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPropNameByIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _ret = this.ocx.GetPropNameByIndex(index);
-            return _ret;
+            return this.ocx.GetPropNameByIndex(index);
         }
 
         public virtual void ResetProps()
@@ -4759,8 +4666,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPropValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _ret = this.ocx.GetPropValue(name);
-            return _ret;
+            return this.ocx.GetPropValue(name);
         }
 
         public virtual string GetPropValueByIndex(int index)
@@ -4769,8 +4675,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPropValueByIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _ret = this.ocx.GetPropValueByIndex(index);
-            return _ret;
+            return this.ocx.GetPropValueByIndex(index);
         }
 
         public virtual void Connect()
@@ -4833,8 +4738,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsConnected", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _ret = this.ocx.IsConnected();
-            return _ret;
+            return this.ocx.IsConnected();
         }
 
         public virtual string GetInterfaceVersion()
@@ -4843,8 +4747,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetInterfaceVersion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _ret = this.ocx.GetInterfaceVersion();
-            return _ret;
+            return this.ocx.GetInterfaceVersion();
         }
 
         public virtual string GetClientIdentification()
@@ -4853,8 +4756,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetClientIdentification", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _ret = this.ocx.GetClientIdentification();
-            return _ret;
+            return this.ocx.GetClientIdentification();
         }
 
         public virtual string GetSessionString(WFICALib.ICASessionString index)
@@ -4863,8 +4765,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSessionString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _ret = this.ocx.GetSessionString(index);
-            return _ret;
+            return this.ocx.GetSessionString(index);
         }
 
         public virtual int GetSessionCounter(WFICALib.ICASessionCounter index)
@@ -4873,8 +4774,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSessionCounter", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.GetSessionCounter(index);
-            return _ret;
+            return this.ocx.GetSessionCounter(index);
         }
 
         public virtual WFICALib.ICAEvent GetNotificationReason()
@@ -4883,8 +4783,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetNotificationReason", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            WFICALib.ICAEvent _ret = this.ocx.GetNotificationReason();
-            return _ret;
+            return this.ocx.GetNotificationReason();
         }
 
         public virtual void Startup()
@@ -4902,8 +4801,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLastError", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.GetLastError();
-            return _ret;
+            return this.ocx.GetLastError();
         }
 
         public virtual int GetLastClientError()
@@ -4912,8 +4810,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLastClientError", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.GetLastClientError();
-            return _ret;
+            return this.ocx.GetLastClientError();
         }
 
         public virtual int ScaleEnable()
@@ -4922,8 +4819,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ScaleEnable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.ScaleEnable();
-            return _ret;
+            return this.ocx.ScaleEnable();
         }
 
         public virtual int ScaleDisable()
@@ -4932,8 +4828,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ScaleDisable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.ScaleDisable();
-            return _ret;
+            return this.ocx.ScaleDisable();
         }
 
         public virtual int ScaleUp()
@@ -4942,8 +4837,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ScaleUp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.ScaleUp();
-            return _ret;
+            return this.ocx.ScaleUp();
         }
 
         public virtual int ScaleDown()
@@ -4952,8 +4846,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ScaleDown", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.ScaleDown();
-            return _ret;
+            return this.ocx.ScaleDown();
         }
 
         public virtual int ScaleSize(int width, int height)
@@ -4962,8 +4855,7 @@ namespace AxWFICALib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ScaleSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = this.ocx.ScaleSize(width, height);
-            return _ret;
+            return this.ocx.ScaleSize(width, height);
         }
 
         protected override void CreateSink()
