@@ -298,295 +298,232 @@ namespace AxWFICALib
         
         public virtual void OnLogoffSessions(int hCommand)
         {
-            _IICAClientEvents_OnLogoffSessionsEvent e =
-                new _IICAClientEvents_OnLogoffSessionsEvent(hCommand);
-            parent.RaiseOnOnLogoffSessions(parent, e);
+            parent.RaiseOnOnLogoffSessions(parent, new _IICAClientEvents_OnLogoffSessionsEvent(hCommand));
         }
         
         public virtual void OnLogoffSessionsFailed(int hCommand)
         {
-            _IICAClientEvents_OnLogoffSessionsFailedEvent e =
-                new _IICAClientEvents_OnLogoffSessionsFailedEvent(hCommand);
-            parent.RaiseOnOnLogoffSessionsFailed(parent, e);
+            parent.RaiseOnOnLogoffSessionsFailed(parent, new _IICAClientEvents_OnLogoffSessionsFailedEvent(hCommand));
         }
         
         public virtual void OnSessionSwitch(int hOldSession, int hNewSession)
         {
-            _IICAClientEvents_OnSessionSwitchEvent e =
-                new _IICAClientEvents_OnSessionSwitchEvent(hOldSession, hNewSession);
-            parent.RaiseOnOnSessionSwitch(parent, e);
+            parent.RaiseOnOnSessionSwitch(parent, new _IICAClientEvents_OnSessionSwitchEvent(hOldSession, hNewSession));
         }
         
         public virtual void OnSessionEventPending(int hSession, int eventNum)
         {
-            _IICAClientEvents_OnSessionEventPendingEvent e =
-                new _IICAClientEvents_OnSessionEventPendingEvent(hSession, eventNum);
-            parent.RaiseOnOnSessionEventPending(parent, e);
+            parent.RaiseOnOnSessionEventPending(parent, new _IICAClientEvents_OnSessionEventPendingEvent(hSession, eventNum));
         }
         
         public virtual void OnSessionAttach(int hSession)
         {
-            _IICAClientEvents_OnSessionAttachEvent e =
-                new _IICAClientEvents_OnSessionAttachEvent(hSession);
-            parent.RaiseOnOnSessionAttach(parent, e);
+            parent.RaiseOnOnSessionAttach(parent, new _IICAClientEvents_OnSessionAttachEvent(hSession));
         }
         
         public virtual void OnSessionDetach(int hSession)
         {
-            _IICAClientEvents_OnSessionDetachEvent e =
-                new _IICAClientEvents_OnSessionDetachEvent(hSession);
-            parent.RaiseOnOnSessionDetach(parent, e);
+            parent.RaiseOnOnSessionDetach(parent, new _IICAClientEvents_OnSessionDetachEvent(hSession));
         }
         
         public virtual void OnCGPWarn()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnCGPWarn(parent, e);
+            parent.RaiseOnOnCGPWarn(parent, new System.EventArgs());
         }
         
         public virtual void OnCGPUnwarn()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnCGPUnwarn(parent, e);
+            parent.RaiseOnOnCGPUnwarn(parent, new System.EventArgs());
         }
         
         public virtual void OnCGPDisconnect()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnCGPDisconnect(parent, e);
+            parent.RaiseOnOnCGPDisconnect(parent, new System.EventArgs());
         }
         
         public virtual void OnCGPReconnect()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnCGPReconnect(parent, e);
+            parent.RaiseOnOnCGPReconnect(parent, new System.EventArgs());
         }
         
         public virtual void OnACRReconnected()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnACRReconnected(parent, e);
+            parent.RaiseOnOnACRReconnected(parent, new System.EventArgs());
         }
         
         public virtual void OnACRReconnectFailed()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnACRReconnectFailed(parent, e);
+            parent.RaiseOnOnACRReconnectFailed(parent, new System.EventArgs());
         }
         
         public virtual void OnNewDesktopInfo()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnNewDesktopInfo(parent, e);
+            parent.RaiseOnOnNewDesktopInfo(parent, new System.EventArgs());
         }
         
         public virtual void OnACRReconnecting()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnACRReconnecting(parent, e);
+            parent.RaiseOnOnACRReconnecting(parent, new System.EventArgs());
         }
         
         public virtual void OnReadyStateChange(int lReadyState)
         {
-            _IICAClientEvents_OnReadyStateChangeEvent e =
-                new _IICAClientEvents_OnReadyStateChangeEvent(lReadyState);
-            parent.RaiseOnOnReadyStateChange(parent, e);
+            parent.RaiseOnOnReadyStateChange(parent, new _IICAClientEvents_OnReadyStateChangeEvent(lReadyState));
         }
         
         public virtual void OnClick(int mouseButton, int posX, int posY, int keyMask)
         {
-            _IICAClientEvents_OnClickEvent e =
-                new _IICAClientEvents_OnClickEvent(mouseButton, posX, posY, keyMask);
-            parent.RaiseOnOnClick(parent, e);
+            parent.RaiseOnOnClick(parent, new _IICAClientEvents_OnClickEvent(mouseButton, posX, posY, keyMask));
         }
         
         public virtual void OnConnect()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnConnect(parent, e);
+            parent.RaiseOnOnConnect(parent, new System.EventArgs());
         }
         
         public virtual void OnConnectFailed()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnConnectFailed(parent, e);
+            parent.RaiseOnOnConnectFailed(parent, new System.EventArgs());
         }
         
         public virtual void OnLogon()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnLogon(parent, e);
+            parent.RaiseOnOnLogon(parent, new System.EventArgs());
         }
         
         public virtual void OnLogonFailed()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnLogonFailed(parent, e);
+            parent.RaiseOnOnLogonFailed(parent, new System.EventArgs());
         }
         
         public virtual void OnDisconnect()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnDisconnect(parent, e);
+            parent.RaiseOnOnDisconnect(parent, new System.EventArgs());
         }
         
         public virtual void OnPublishedApp()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnPublishedApp(parent, e);
+            parent.RaiseOnOnPublishedApp(parent, new System.EventArgs());
         }
         
         public virtual void OnPublishedAppFailed()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnPublishedAppFailed(parent, e);
+            parent.RaiseOnOnPublishedAppFailed(parent, new System.EventArgs());
         }
         
         public virtual void OnICAFile()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnICAFile(parent, e);
+            parent.RaiseOnOnICAFile(parent, new System.EventArgs());
         }
         
         public virtual void OnICAFileFailed()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnICAFileFailed(parent, e);
+            parent.RaiseOnOnICAFileFailed(parent, new System.EventArgs());
         }
         
         public virtual void OnInitializing()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnInitializing(parent, e);
+            parent.RaiseOnOnInitializing(parent, new System.EventArgs());
         }
         
         public virtual void OnConnecting()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnConnecting(parent, e);
+            parent.RaiseOnOnConnecting(parent, new System.EventArgs());
         }
         
         public virtual void OnInitialProp()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnInitialProp(parent, e);
+            parent.RaiseOnOnInitialProp(parent, new System.EventArgs());
         }
         
         public virtual void OnDisconnectFailed()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnDisconnectFailed(parent, e);
+            parent.RaiseOnOnDisconnectFailed(parent, new System.EventArgs());
         }
         
         public virtual void OnLogoffFailed()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnLogoffFailed(parent, e);
+            parent.RaiseOnOnLogoffFailed(parent, new System.EventArgs());
         }
         
         public virtual void OnChannelDataReceived(string channelName)
         {
-            _IICAClientEvents_OnChannelDataReceivedEvent e =
-                new _IICAClientEvents_OnChannelDataReceivedEvent(channelName);
-            parent.RaiseOnOnChannelDataReceived(parent, e);
+            parent.RaiseOnOnChannelDataReceived(parent, new _IICAClientEvents_OnChannelDataReceivedEvent(channelName));
         }
         
         public virtual void OnWindowSized(int wndType, int width, int height)
         {
-            _IICAClientEvents_OnWindowSizedEvent e =
-                new _IICAClientEvents_OnWindowSizedEvent(wndType, width, height);
-            parent.RaiseOnOnWindowSized(parent, e);
+            parent.RaiseOnOnWindowSized(parent, new _IICAClientEvents_OnWindowSizedEvent(wndType, width, height));
         }
         
         public virtual void OnWindowMoved(int wndType, int xPos, int yPos)
         {
-            _IICAClientEvents_OnWindowMovedEvent e =
-                new _IICAClientEvents_OnWindowMovedEvent(wndType, xPos, yPos);
-            parent.RaiseOnOnWindowMoved(parent, e);
+            parent.RaiseOnOnWindowMoved(parent, new _IICAClientEvents_OnWindowMovedEvent(wndType, xPos, yPos));
         }
         
         public virtual void OnWindowCreated(int wndType, int xPos, int yPos, int width, int height)
         {
-            _IICAClientEvents_OnWindowCreatedEvent e =
-                new _IICAClientEvents_OnWindowCreatedEvent(wndType, xPos, yPos, width, height);
-            parent.RaiseOnOnWindowCreated(parent, e);
+            parent.RaiseOnOnWindowCreated(parent, new _IICAClientEvents_OnWindowCreatedEvent(wndType, xPos, yPos, width, height));
         }
         
         public virtual void OnWindowDestroyed(int wndType)
         {
-            _IICAClientEvents_OnWindowDestroyedEvent e =
-                new _IICAClientEvents_OnWindowDestroyedEvent(wndType);
-            parent.RaiseOnOnWindowDestroyed(parent, e);
+            parent.RaiseOnOnWindowDestroyed(parent, new _IICAClientEvents_OnWindowDestroyedEvent(wndType));
         }
         
         public virtual void OnWindowDocked()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnWindowDocked(parent, e);
+            parent.RaiseOnOnWindowDocked(parent, new System.EventArgs());
         }
         
         public virtual void OnWindowUndocked()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnWindowUndocked(parent, e);
+            parent.RaiseOnOnWindowUndocked(parent, new System.EventArgs());
         }
         
         public virtual void OnWindowMinimized()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnWindowMinimized(parent, e);
+            parent.RaiseOnOnWindowMinimized(parent, new System.EventArgs());
         }
         
         public virtual void OnWindowMaximized()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnWindowMaximized(parent, e);
+            parent.RaiseOnOnWindowMaximized(parent, new System.EventArgs());
         }
         
         public virtual void OnWindowRestored()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnWindowRestored(parent, e);
+            parent.RaiseOnOnWindowRestored(parent, new System.EventArgs());
         }
         
         public virtual void OnWindowFullscreened()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnWindowFullscreened(parent, e);
+            parent.RaiseOnOnWindowFullscreened(parent, new System.EventArgs());
         }
         
         public virtual void OnWindowHidden(int wndType)
         {
-            _IICAClientEvents_OnWindowHiddenEvent e =
-                new _IICAClientEvents_OnWindowHiddenEvent(wndType);
-            parent.RaiseOnOnWindowHidden(parent, e);
+            parent.RaiseOnOnWindowHidden(parent, new _IICAClientEvents_OnWindowHiddenEvent(wndType));
         }
         
         public virtual void OnWindowDisplayed(int wndType)
         {
-            _IICAClientEvents_OnWindowDisplayedEvent e =
-                new _IICAClientEvents_OnWindowDisplayedEvent(wndType);
-            parent.RaiseOnOnWindowDisplayed(parent, e);
+            parent.RaiseOnOnWindowDisplayed(parent, new _IICAClientEvents_OnWindowDisplayedEvent(wndType));
         }
         
         public virtual void OnWindowCloseRequest()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnWindowCloseRequest(parent, e);
+            parent.RaiseOnOnWindowCloseRequest(parent, new System.EventArgs());
         }
         
         public virtual void OnDisconnectSessions(int hCommand)
         {
-            _IICAClientEvents_OnDisconnectSessionsEvent e =
-                new _IICAClientEvents_OnDisconnectSessionsEvent(hCommand);
-            parent.RaiseOnOnDisconnectSessions(parent, e);
+            parent.RaiseOnOnDisconnectSessions(parent, new _IICAClientEvents_OnDisconnectSessionsEvent(hCommand));
         }
         
         public virtual void OnDisconnectSessionsFailed(int hCommand)
         {
-            _IICAClientEvents_OnDisconnectSessionsFailedEvent e =
-                new _IICAClientEvents_OnDisconnectSessionsFailedEvent(hCommand);
-            parent.RaiseOnOnDisconnectSessionsFailed(parent, e);
+            parent.RaiseOnOnDisconnectSessionsFailed(parent, new _IICAClientEvents_OnDisconnectSessionsFailedEvent(hCommand));
         }
     }
     
