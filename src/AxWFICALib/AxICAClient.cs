@@ -13,17 +13,17 @@ namespace AxWFICALib
         private AxICAClientEventMulticaster eventMulticaster;
 
         private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
-        private _IICAClientEvents_OnLogoffSessionsEventHandler _IICAClientEvents_OnLogoffSessionsEvent;
+        private _IICAClientEvents_OnLogoffSessionsEventHandler onLogoffSessions;
 
-        private _IICAClientEvents_OnLogoffSessionsFailedEventHandler _IICAClientEvents_OnLogoffSessionsFailedEvent;
+        private _IICAClientEvents_OnLogoffSessionsFailedEventHandler onLogoffSessionsFailed;
 
-        private _IICAClientEvents_OnSessionSwitchEventHandler _IICAClientEvents_OnSessionSwitchEvent;
+        private _IICAClientEvents_OnSessionSwitchEventHandler onSessionSwitch;
 
-        private _IICAClientEvents_OnSessionEventPendingEventHandler _IICAClientEvents_OnSessionEventPendingEvent;
+        private _IICAClientEvents_OnSessionEventPendingEventHandler onSessionEventPending;
 
-        private _IICAClientEvents_OnSessionAttachEventHandler _IICAClientEvents_OnSessionAttachEvent;
+        private _IICAClientEvents_OnSessionAttachEventHandler onSessionAttach;
 
-        private _IICAClientEvents_OnSessionDetachEventHandler _IICAClientEvents_OnSessionDetachEvent;
+        private _IICAClientEvents_OnSessionDetachEventHandler onSessionDetach;
 
         private System.EventHandler onCGPWarn;
 
@@ -41,9 +41,9 @@ namespace AxWFICALib
 
         private System.EventHandler onACRReconnecting;
 
-        private _IICAClientEvents_OnReadyStateChangeEventHandler _IICAClientEvents_OnReadyStateChangeEvent;
+        private _IICAClientEvents_OnReadyStateChangeEventHandler onReadyStateChange;
 
-        private _IICAClientEvents_OnClickEventHandler _IICAClientEvents_OnClickEvent;
+        private _IICAClientEvents_OnClickEventHandler onClick;
 
         private System.EventHandler onConnect;
 
@@ -73,15 +73,15 @@ namespace AxWFICALib
 
         private System.EventHandler onLogoffFailed;
 
-        private _IICAClientEvents_OnChannelDataReceivedEventHandler _IICAClientEvents_OnChannelDataReceivedEvent;
+        private _IICAClientEvents_OnChannelDataReceivedEventHandler onChannelDataReceived;
 
-        private _IICAClientEvents_OnWindowSizedEventHandler _IICAClientEvents_OnWindowSizedEvent;
+        private _IICAClientEvents_OnWindowSizedEventHandler onWindowSized;
 
-        private _IICAClientEvents_OnWindowMovedEventHandler _IICAClientEvents_OnWindowMovedEvent;
+        private _IICAClientEvents_OnWindowMovedEventHandler onWindowMoved;
 
-        private _IICAClientEvents_OnWindowCreatedEventHandler _IICAClientEvents_OnWindowCreatedEvent;
+        private _IICAClientEvents_OnWindowCreatedEventHandler onWindowCreated;
 
-        private _IICAClientEvents_OnWindowDestroyedEventHandler _IICAClientEvents_OnWindowDestroyedEvent;
+        private _IICAClientEvents_OnWindowDestroyedEventHandler onWindowDestroyed;
 
         private System.EventHandler onWindowDocked;
 
@@ -95,15 +95,15 @@ namespace AxWFICALib
 
         private System.EventHandler onWindowFullscreened;
 
-        private _IICAClientEvents_OnWindowHiddenEventHandler _IICAClientEvents_OnWindowHiddenEvent;
+        private _IICAClientEvents_OnWindowHiddenEventHandler onWindowHidden;
 
-        private _IICAClientEvents_OnWindowDisplayedEventHandler _IICAClientEvents_OnWindowDisplayedEvent;
+        private _IICAClientEvents_OnWindowDisplayedEventHandler onWindowDisplayed;
 
         private System.EventHandler onWindowCloseRequest;
 
-        private _IICAClientEvents_OnDisconnectSessionsEventHandler _IICAClientEvents_OnDisconnectSessionsEvent;
+        private _IICAClientEvents_OnDisconnectSessionsEventHandler onDisconnectSessions;
 
-        private _IICAClientEvents_OnDisconnectSessionsFailedEventHandler _IICAClientEvents_OnDisconnectSessionsFailedEvent;
+        private _IICAClientEvents_OnDisconnectSessionsFailedEventHandler onDisconnectSessionsFailed;
 
         public AxICAClient() : 
                 base("238f6f83-b8b4-11cf-8771-00a024541ee3")
@@ -3076,12 +3076,12 @@ namespace AxWFICALib
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this._IICAClientEvents_OnLogoffSessionsEvent = ((_IICAClientEvents_OnLogoffSessionsEventHandler)(System.Delegate.Combine(this._IICAClientEvents_OnLogoffSessionsEvent, value)));
+                this.onLogoffSessions = ((_IICAClientEvents_OnLogoffSessionsEventHandler)(System.Delegate.Combine(this.onLogoffSessions, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this._IICAClientEvents_OnLogoffSessionsEvent = ((_IICAClientEvents_OnLogoffSessionsEventHandler)(System.Delegate.Remove(this._IICAClientEvents_OnLogoffSessionsEvent, value)));
+                this.onLogoffSessions = ((_IICAClientEvents_OnLogoffSessionsEventHandler)(System.Delegate.Remove(this.onLogoffSessions, value)));
             }
         }
 
@@ -3090,12 +3090,12 @@ namespace AxWFICALib
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this._IICAClientEvents_OnLogoffSessionsFailedEvent = ((_IICAClientEvents_OnLogoffSessionsFailedEventHandler)(System.Delegate.Combine(this._IICAClientEvents_OnLogoffSessionsFailedEvent, value)));
+                this.onLogoffSessionsFailed = ((_IICAClientEvents_OnLogoffSessionsFailedEventHandler)(System.Delegate.Combine(this.onLogoffSessionsFailed, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this._IICAClientEvents_OnLogoffSessionsFailedEvent = ((_IICAClientEvents_OnLogoffSessionsFailedEventHandler)(System.Delegate.Remove(this._IICAClientEvents_OnLogoffSessionsFailedEvent, value)));
+                this.onLogoffSessionsFailed = ((_IICAClientEvents_OnLogoffSessionsFailedEventHandler)(System.Delegate.Remove(this.onLogoffSessionsFailed, value)));
             }
         }
 
@@ -3104,12 +3104,12 @@ namespace AxWFICALib
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this._IICAClientEvents_OnSessionSwitchEvent = ((_IICAClientEvents_OnSessionSwitchEventHandler)(System.Delegate.Combine(this._IICAClientEvents_OnSessionSwitchEvent, value)));
+                this.onSessionSwitch = ((_IICAClientEvents_OnSessionSwitchEventHandler)(System.Delegate.Combine(this.onSessionSwitch, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this._IICAClientEvents_OnSessionSwitchEvent = ((_IICAClientEvents_OnSessionSwitchEventHandler)(System.Delegate.Remove(this._IICAClientEvents_OnSessionSwitchEvent, value)));
+                this.onSessionSwitch = ((_IICAClientEvents_OnSessionSwitchEventHandler)(System.Delegate.Remove(this.onSessionSwitch, value)));
             }
         }
 
@@ -3118,12 +3118,12 @@ namespace AxWFICALib
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this._IICAClientEvents_OnSessionEventPendingEvent = ((_IICAClientEvents_OnSessionEventPendingEventHandler)(System.Delegate.Combine(this._IICAClientEvents_OnSessionEventPendingEvent, value)));
+                this.onSessionEventPending = ((_IICAClientEvents_OnSessionEventPendingEventHandler)(System.Delegate.Combine(this.onSessionEventPending, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this._IICAClientEvents_OnSessionEventPendingEvent = ((_IICAClientEvents_OnSessionEventPendingEventHandler)(System.Delegate.Remove(this._IICAClientEvents_OnSessionEventPendingEvent, value)));
+                this.onSessionEventPending = ((_IICAClientEvents_OnSessionEventPendingEventHandler)(System.Delegate.Remove(this.onSessionEventPending, value)));
             }
         }
 
@@ -3132,12 +3132,12 @@ namespace AxWFICALib
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this._IICAClientEvents_OnSessionAttachEvent = ((_IICAClientEvents_OnSessionAttachEventHandler)(System.Delegate.Combine(this._IICAClientEvents_OnSessionAttachEvent, value)));
+                this.onSessionAttach = ((_IICAClientEvents_OnSessionAttachEventHandler)(System.Delegate.Combine(this.onSessionAttach, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this._IICAClientEvents_OnSessionAttachEvent = ((_IICAClientEvents_OnSessionAttachEventHandler)(System.Delegate.Remove(this._IICAClientEvents_OnSessionAttachEvent, value)));
+                this.onSessionAttach = ((_IICAClientEvents_OnSessionAttachEventHandler)(System.Delegate.Remove(this.onSessionAttach, value)));
             }
         }
 
@@ -3146,12 +3146,12 @@ namespace AxWFICALib
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this._IICAClientEvents_OnSessionDetachEvent = ((_IICAClientEvents_OnSessionDetachEventHandler)(System.Delegate.Combine(this._IICAClientEvents_OnSessionDetachEvent, value)));
+                this.onSessionDetach = ((_IICAClientEvents_OnSessionDetachEventHandler)(System.Delegate.Combine(this.onSessionDetach, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this._IICAClientEvents_OnSessionDetachEvent = ((_IICAClientEvents_OnSessionDetachEventHandler)(System.Delegate.Remove(this._IICAClientEvents_OnSessionDetachEvent, value)));
+                this.onSessionDetach = ((_IICAClientEvents_OnSessionDetachEventHandler)(System.Delegate.Remove(this.onSessionDetach, value)));
             }
         }
 
@@ -3272,12 +3272,12 @@ namespace AxWFICALib
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this._IICAClientEvents_OnReadyStateChangeEvent = ((_IICAClientEvents_OnReadyStateChangeEventHandler)(System.Delegate.Combine(this._IICAClientEvents_OnReadyStateChangeEvent, value)));
+                this.onReadyStateChange = ((_IICAClientEvents_OnReadyStateChangeEventHandler)(System.Delegate.Combine(this.onReadyStateChange, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this._IICAClientEvents_OnReadyStateChangeEvent = ((_IICAClientEvents_OnReadyStateChangeEventHandler)(System.Delegate.Remove(this._IICAClientEvents_OnReadyStateChangeEvent, value)));
+                this.onReadyStateChange = ((_IICAClientEvents_OnReadyStateChangeEventHandler)(System.Delegate.Remove(this.onReadyStateChange, value)));
             }
         }
 
@@ -3286,12 +3286,12 @@ namespace AxWFICALib
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this._IICAClientEvents_OnClickEvent = ((_IICAClientEvents_OnClickEventHandler)(System.Delegate.Combine(this._IICAClientEvents_OnClickEvent, value)));
+                this.onClick = ((_IICAClientEvents_OnClickEventHandler)(System.Delegate.Combine(this.onClick, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this._IICAClientEvents_OnClickEvent = ((_IICAClientEvents_OnClickEventHandler)(System.Delegate.Remove(this._IICAClientEvents_OnClickEvent, value)));
+                this.onClick = ((_IICAClientEvents_OnClickEventHandler)(System.Delegate.Remove(this.onClick, value)));
             }
         }
 
@@ -3496,12 +3496,12 @@ namespace AxWFICALib
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this._IICAClientEvents_OnChannelDataReceivedEvent = ((_IICAClientEvents_OnChannelDataReceivedEventHandler)(System.Delegate.Combine(this._IICAClientEvents_OnChannelDataReceivedEvent, value)));
+                this.onChannelDataReceived = ((_IICAClientEvents_OnChannelDataReceivedEventHandler)(System.Delegate.Combine(this.onChannelDataReceived, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this._IICAClientEvents_OnChannelDataReceivedEvent = ((_IICAClientEvents_OnChannelDataReceivedEventHandler)(System.Delegate.Remove(this._IICAClientEvents_OnChannelDataReceivedEvent, value)));
+                this.onChannelDataReceived = ((_IICAClientEvents_OnChannelDataReceivedEventHandler)(System.Delegate.Remove(this.onChannelDataReceived, value)));
             }
         }
 
@@ -3510,12 +3510,12 @@ namespace AxWFICALib
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this._IICAClientEvents_OnWindowSizedEvent = ((_IICAClientEvents_OnWindowSizedEventHandler)(System.Delegate.Combine(this._IICAClientEvents_OnWindowSizedEvent, value)));
+                this.onWindowSized = ((_IICAClientEvents_OnWindowSizedEventHandler)(System.Delegate.Combine(this.onWindowSized, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this._IICAClientEvents_OnWindowSizedEvent = ((_IICAClientEvents_OnWindowSizedEventHandler)(System.Delegate.Remove(this._IICAClientEvents_OnWindowSizedEvent, value)));
+                this.onWindowSized = ((_IICAClientEvents_OnWindowSizedEventHandler)(System.Delegate.Remove(this.onWindowSized, value)));
             }
         }
 
@@ -3524,12 +3524,12 @@ namespace AxWFICALib
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this._IICAClientEvents_OnWindowMovedEvent = ((_IICAClientEvents_OnWindowMovedEventHandler)(System.Delegate.Combine(this._IICAClientEvents_OnWindowMovedEvent, value)));
+                this.onWindowMoved = ((_IICAClientEvents_OnWindowMovedEventHandler)(System.Delegate.Combine(this.onWindowMoved, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this._IICAClientEvents_OnWindowMovedEvent = ((_IICAClientEvents_OnWindowMovedEventHandler)(System.Delegate.Remove(this._IICAClientEvents_OnWindowMovedEvent, value)));
+                this.onWindowMoved = ((_IICAClientEvents_OnWindowMovedEventHandler)(System.Delegate.Remove(this.onWindowMoved, value)));
             }
         }
 
@@ -3538,12 +3538,12 @@ namespace AxWFICALib
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this._IICAClientEvents_OnWindowCreatedEvent = ((_IICAClientEvents_OnWindowCreatedEventHandler)(System.Delegate.Combine(this._IICAClientEvents_OnWindowCreatedEvent, value)));
+                this.onWindowCreated = ((_IICAClientEvents_OnWindowCreatedEventHandler)(System.Delegate.Combine(this.onWindowCreated, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this._IICAClientEvents_OnWindowCreatedEvent = ((_IICAClientEvents_OnWindowCreatedEventHandler)(System.Delegate.Remove(this._IICAClientEvents_OnWindowCreatedEvent, value)));
+                this.onWindowCreated = ((_IICAClientEvents_OnWindowCreatedEventHandler)(System.Delegate.Remove(this.onWindowCreated, value)));
             }
         }
 
@@ -3552,12 +3552,12 @@ namespace AxWFICALib
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this._IICAClientEvents_OnWindowDestroyedEvent = ((_IICAClientEvents_OnWindowDestroyedEventHandler)(System.Delegate.Combine(this._IICAClientEvents_OnWindowDestroyedEvent, value)));
+                this.onWindowDestroyed = ((_IICAClientEvents_OnWindowDestroyedEventHandler)(System.Delegate.Combine(this.onWindowDestroyed, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this._IICAClientEvents_OnWindowDestroyedEvent = ((_IICAClientEvents_OnWindowDestroyedEventHandler)(System.Delegate.Remove(this._IICAClientEvents_OnWindowDestroyedEvent, value)));
+                this.onWindowDestroyed = ((_IICAClientEvents_OnWindowDestroyedEventHandler)(System.Delegate.Remove(this.onWindowDestroyed, value)));
             }
         }
 
@@ -3650,12 +3650,12 @@ namespace AxWFICALib
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this._IICAClientEvents_OnWindowHiddenEvent = ((_IICAClientEvents_OnWindowHiddenEventHandler)(System.Delegate.Combine(this._IICAClientEvents_OnWindowHiddenEvent, value)));
+                this.onWindowHidden = ((_IICAClientEvents_OnWindowHiddenEventHandler)(System.Delegate.Combine(this.onWindowHidden, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this._IICAClientEvents_OnWindowHiddenEvent = ((_IICAClientEvents_OnWindowHiddenEventHandler)(System.Delegate.Remove(this._IICAClientEvents_OnWindowHiddenEvent, value)));
+                this.onWindowHidden = ((_IICAClientEvents_OnWindowHiddenEventHandler)(System.Delegate.Remove(this.onWindowHidden, value)));
             }
         }
 
@@ -3664,12 +3664,12 @@ namespace AxWFICALib
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this._IICAClientEvents_OnWindowDisplayedEvent = ((_IICAClientEvents_OnWindowDisplayedEventHandler)(System.Delegate.Combine(this._IICAClientEvents_OnWindowDisplayedEvent, value)));
+                this.onWindowDisplayed = ((_IICAClientEvents_OnWindowDisplayedEventHandler)(System.Delegate.Combine(this.onWindowDisplayed, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this._IICAClientEvents_OnWindowDisplayedEvent = ((_IICAClientEvents_OnWindowDisplayedEventHandler)(System.Delegate.Remove(this._IICAClientEvents_OnWindowDisplayedEvent, value)));
+                this.onWindowDisplayed = ((_IICAClientEvents_OnWindowDisplayedEventHandler)(System.Delegate.Remove(this.onWindowDisplayed, value)));
             }
         }
 
@@ -3692,12 +3692,12 @@ namespace AxWFICALib
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this._IICAClientEvents_OnDisconnectSessionsEvent = ((_IICAClientEvents_OnDisconnectSessionsEventHandler)(System.Delegate.Combine(this._IICAClientEvents_OnDisconnectSessionsEvent, value)));
+                this.onDisconnectSessions = ((_IICAClientEvents_OnDisconnectSessionsEventHandler)(System.Delegate.Combine(this.onDisconnectSessions, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this._IICAClientEvents_OnDisconnectSessionsEvent = ((_IICAClientEvents_OnDisconnectSessionsEventHandler)(System.Delegate.Remove(this._IICAClientEvents_OnDisconnectSessionsEvent, value)));
+                this.onDisconnectSessions = ((_IICAClientEvents_OnDisconnectSessionsEventHandler)(System.Delegate.Remove(this.onDisconnectSessions, value)));
             }
         }
 
@@ -3706,12 +3706,12 @@ namespace AxWFICALib
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this._IICAClientEvents_OnDisconnectSessionsFailedEvent = ((_IICAClientEvents_OnDisconnectSessionsFailedEventHandler)(System.Delegate.Combine(this._IICAClientEvents_OnDisconnectSessionsFailedEvent, value)));
+                this.onDisconnectSessionsFailed = ((_IICAClientEvents_OnDisconnectSessionsFailedEventHandler)(System.Delegate.Combine(this.onDisconnectSessionsFailed, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this._IICAClientEvents_OnDisconnectSessionsFailedEvent = ((_IICAClientEvents_OnDisconnectSessionsFailedEventHandler)(System.Delegate.Remove(this._IICAClientEvents_OnDisconnectSessionsFailedEvent, value)));
+                this.onDisconnectSessionsFailed = ((_IICAClientEvents_OnDisconnectSessionsFailedEventHandler)(System.Delegate.Remove(this.onDisconnectSessionsFailed, value)));
             }
         }
 
@@ -4894,49 +4894,49 @@ namespace AxWFICALib
 
         internal void RaiseOnOnLogoffSessions(object sender, _IICAClientEvents_OnLogoffSessionsEvent e)
         {
-            if ((this._IICAClientEvents_OnLogoffSessionsEvent != null))
+            if ((this.onLogoffSessions != null))
             {
-                this._IICAClientEvents_OnLogoffSessionsEvent(sender, e);
+                this.onLogoffSessions(sender, e);
             }
         }
 
         internal void RaiseOnOnLogoffSessionsFailed(object sender, _IICAClientEvents_OnLogoffSessionsFailedEvent e)
         {
-            if ((this._IICAClientEvents_OnLogoffSessionsFailedEvent != null))
+            if ((this.onLogoffSessionsFailed != null))
             {
-                this._IICAClientEvents_OnLogoffSessionsFailedEvent(sender, e);
+                this.onLogoffSessionsFailed(sender, e);
             }
         }
 
         internal void RaiseOnOnSessionSwitch(object sender, _IICAClientEvents_OnSessionSwitchEvent e)
         {
-            if ((this._IICAClientEvents_OnSessionSwitchEvent != null))
+            if ((this.onSessionSwitch != null))
             {
-                this._IICAClientEvents_OnSessionSwitchEvent(sender, e);
+                this.onSessionSwitch(sender, e);
             }
         }
 
         internal void RaiseOnOnSessionEventPending(object sender, _IICAClientEvents_OnSessionEventPendingEvent e)
         {
-            if ((this._IICAClientEvents_OnSessionEventPendingEvent != null))
+            if ((this.onSessionEventPending != null))
             {
-                this._IICAClientEvents_OnSessionEventPendingEvent(sender, e);
+                this.onSessionEventPending(sender, e);
             }
         }
 
         internal void RaiseOnOnSessionAttach(object sender, _IICAClientEvents_OnSessionAttachEvent e)
         {
-            if ((this._IICAClientEvents_OnSessionAttachEvent != null))
+            if ((this.onSessionAttach != null))
             {
-                this._IICAClientEvents_OnSessionAttachEvent(sender, e);
+                this.onSessionAttach(sender, e);
             }
         }
 
         internal void RaiseOnOnSessionDetach(object sender, _IICAClientEvents_OnSessionDetachEvent e)
         {
-            if ((this._IICAClientEvents_OnSessionDetachEvent != null))
+            if ((this.onSessionDetach != null))
             {
-                this._IICAClientEvents_OnSessionDetachEvent(sender, e);
+                this.onSessionDetach(sender, e);
             }
         }
 
@@ -5006,17 +5006,17 @@ namespace AxWFICALib
 
         internal void RaiseOnOnReadyStateChange(object sender, _IICAClientEvents_OnReadyStateChangeEvent e)
         {
-            if ((this._IICAClientEvents_OnReadyStateChangeEvent != null))
+            if ((this.onReadyStateChange != null))
             {
-                this._IICAClientEvents_OnReadyStateChangeEvent(sender, e);
+                this.onReadyStateChange(sender, e);
             }
         }
 
         internal void RaiseOnOnClick(object sender, _IICAClientEvents_OnClickEvent e)
         {
-            if ((this._IICAClientEvents_OnClickEvent != null))
+            if ((this.onClick != null))
             {
-                this._IICAClientEvents_OnClickEvent(sender, e);
+                this.onClick(sender, e);
             }
         }
 
@@ -5134,41 +5134,41 @@ namespace AxWFICALib
 
         internal void RaiseOnOnChannelDataReceived(object sender, _IICAClientEvents_OnChannelDataReceivedEvent e)
         {
-            if ((this._IICAClientEvents_OnChannelDataReceivedEvent != null))
+            if ((this.onChannelDataReceived != null))
             {
-                this._IICAClientEvents_OnChannelDataReceivedEvent(sender, e);
+                this.onChannelDataReceived(sender, e);
             }
         }
 
         internal void RaiseOnOnWindowSized(object sender, _IICAClientEvents_OnWindowSizedEvent e)
         {
-            if ((this._IICAClientEvents_OnWindowSizedEvent != null))
+            if ((this.onWindowSized != null))
             {
-                this._IICAClientEvents_OnWindowSizedEvent(sender, e);
+                this.onWindowSized(sender, e);
             }
         }
 
         internal void RaiseOnOnWindowMoved(object sender, _IICAClientEvents_OnWindowMovedEvent e)
         {
-            if ((this._IICAClientEvents_OnWindowMovedEvent != null))
+            if ((this.onWindowMoved != null))
             {
-                this._IICAClientEvents_OnWindowMovedEvent(sender, e);
+                this.onWindowMoved(sender, e);
             }
         }
 
         internal void RaiseOnOnWindowCreated(object sender, _IICAClientEvents_OnWindowCreatedEvent e)
         {
-            if ((this._IICAClientEvents_OnWindowCreatedEvent != null))
+            if ((this.onWindowCreated != null))
             {
-                this._IICAClientEvents_OnWindowCreatedEvent(sender, e);
+                this.onWindowCreated(sender, e);
             }
         }
 
         internal void RaiseOnOnWindowDestroyed(object sender, _IICAClientEvents_OnWindowDestroyedEvent e)
         {
-            if ((this._IICAClientEvents_OnWindowDestroyedEvent != null))
+            if ((this.onWindowDestroyed != null))
             {
-                this._IICAClientEvents_OnWindowDestroyedEvent(sender, e);
+                this.onWindowDestroyed(sender, e);
             }
         }
 
@@ -5222,17 +5222,17 @@ namespace AxWFICALib
 
         internal void RaiseOnOnWindowHidden(object sender, _IICAClientEvents_OnWindowHiddenEvent e)
         {
-            if ((this._IICAClientEvents_OnWindowHiddenEvent != null))
+            if ((this.onWindowHidden != null))
             {
-                this._IICAClientEvents_OnWindowHiddenEvent(sender, e);
+                this.onWindowHidden(sender, e);
             }
         }
 
         internal void RaiseOnOnWindowDisplayed(object sender, _IICAClientEvents_OnWindowDisplayedEvent e)
         {
-            if ((this._IICAClientEvents_OnWindowDisplayedEvent != null))
+            if ((this.onWindowDisplayed != null))
             {
-                this._IICAClientEvents_OnWindowDisplayedEvent(sender, e);
+                this.onWindowDisplayed(sender, e);
             }
         }
 
@@ -5246,17 +5246,17 @@ namespace AxWFICALib
 
         internal void RaiseOnOnDisconnectSessions(object sender, _IICAClientEvents_OnDisconnectSessionsEvent e)
         {
-            if ((this._IICAClientEvents_OnDisconnectSessionsEvent != null))
+            if ((this.onDisconnectSessions != null))
             {
-                this._IICAClientEvents_OnDisconnectSessionsEvent(sender, e);
+                this.onDisconnectSessions(sender, e);
             }
         }
 
         internal void RaiseOnOnDisconnectSessionsFailed(object sender, _IICAClientEvents_OnDisconnectSessionsFailedEvent e)
         {
-            if ((this._IICAClientEvents_OnDisconnectSessionsFailedEvent != null))
+            if ((this.onDisconnectSessionsFailed != null))
             {
-                this._IICAClientEvents_OnDisconnectSessionsFailedEvent(sender, e);
+                this.onDisconnectSessionsFailed(sender, e);
             }
         }
     }
