@@ -8,6 +8,13 @@ namespace ICAClientExample
         [STAThread]
         public static void Main(string[] args)
         {
+            if (args.Length == 0)
+            {
+                Console.Error.WriteLine("Usage: ICAClientExample <address>");
+                Environment.ExitCode = 1;
+                return;
+            }
+
             System.Windows.Forms.Form form = new System.Windows.Forms.Form();
             AxICAClient client = new AxICAClient();
             ((System.ComponentModel.ISupportInitialize)(client)).BeginInit();
